@@ -1,0 +1,242 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ZalvoLia.SaleServiceRef;
+using ZalvoLia.StockServiceRef;
+using System.Net.NetworkInformation;
+using System.ServiceModel;
+using System.Diagnostics;
+using System.Diagnostics.Contracts;
+using System.Collections;
+using System.Xml;
+using ZalvoLia;
+using System.ServiceModel.Channels;
+
+
+namespace ZalvoLia
+{
+    /// <summary>
+    /// Books web-shop order XML as one card-paid sale, exports transactions since a given number to
+    /// an XML file, or returns the day's lowest barcode sale receipt number; the mode is picked
+    /// from lasttrans and getfirsttrans.
+    /// </summary>
+    public class saleMulti2015
+    {
+        /// <summary>
+        /// On any exception the return value is an empty string, or the sale status message if it
+        /// was already set; details go to the event log only when debug is true.
+        /// </summary>
+        public System.String sm2015(string xml, string client, string key, string noteid, int lasttrans = 0, bool getfirsttrans = false, string output = "", bool debug=false)
+        {
+            string ret = "";
+            try
+            {
+
+                // Booking mode: lasttrans of zero with getfirsttrans false means no export was
+                // asked for.
+                if (lasttrans == 0 && getfirsttrans == false)
+                {
+
+                    var tetURL = "http://betaapi.saleshost.example/SaleService.svc";
+                    var tetBinding = new BasicHttpBinding();
+                    ServiceHost tetservice = new ServiceHost(typeof(SaleInterface),
+                                 new Uri(tetURL));
+                    var et = new EndpointAddress(tetURL);
+                    var channel = new SaleServiceClient(tetBinding, et);
+
+                    // Binding limits are set after the client is built from the binding; the
+                    // channel factory is created lazily on first call, so they still take effect.
+                    tetBinding.MaxReceivedMessageSize = 50000000;
+                    tetBinding.SendTimeout = new TimeSpan(0, 0, 5, 0);
+
+                    System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                    // A null resolver stops the parser from fetching external DTDs or entities
+                    // named in the incoming XML.
+                    doc.XmlResolver = null;
+                    int lens = xml.Length;
+                    doc.LoadXml(xml);
+                    string selectStr = "Sale/Order";
+
+                    System.Xml.XmlNodeList nl = doc.SelectNodes(selectStr);
+                    int i = 0;
+                    Dictionary<string, ItemLine> itemarr = new Dictionary<string, ItemLine>();
+
+                    Sale s;
+
+                    // The sale shell comes from the remote service, so a failure there aborts
+                    // before any order line is read.
+                    s = channel.StartSale();
+
+                    s.ClientNumber = Convert.ToInt32(client);
+                    s.Date = DateTime.Now;
+                    // Employee and terminal are fixed at 99 for every booked order.
+                    s.Employee = 99;
+                    s.NoteID = Convert.ToInt32(noteid);
+                    s.Terminal = 99;
+                    s.Type = SaleType.Sale;
+
+
+                    decimal payment = 0;
+
+                    // Each Order node needs EAN, Quantity and Price children; a missing one throws
+                    // and nothing is saved. Numbers parse with the server culture.
+                    foreach (System.Xml.XmlNode xn in nl)
+                    {
+                        // Keys are "0", "1", ... in document order so the copy below can rebuild
+                        // the array in that same order.
+                        itemarr[i.ToString()] = new ItemLine();
+
+                        String ean = xn.SelectSingleNode("EAN").InnerText;
+                        String quantity = xn.SelectSingleNode("Quantity").InnerText;
+                        String price = xn.SelectSingleNode("Price").InnerText;
+                        // The card amount is the sum of price times quantity, e.g. 2 x 49.50 plus
+                        // 1 x 10 gives 109.00, matching the sum of the line amounts.
+                        payment = payment + Convert.ToDecimal(price) * Convert .ToDecimal(quantity);
+
+                        itemarr[i.ToString()].Type = ItemLineType.Sale;
+                        itemarr[i.ToString()].ItemGroup = 1;
+                        itemarr[i.ToString()].Supplier = 1;
+                        itemarr[i.ToString()].Qty = Convert.ToDecimal(quantity);
+                        itemarr[i.ToString()].LineAmount = Convert.ToDecimal(price) * Convert.ToDecimal(quantity);
+                        // The EAN must parse as a 64-bit integer; leading zeros are lost.
+                        itemarr[i.ToString()].BarcodeUsed = Convert.ToInt64(ean);
+                        itemarr[i.ToString()].CustomerNumber = "0";
+                        i++;
+                    }
+
+                    ItemLine[] a = new ItemLine[itemarr.Count];
+                    for (int j = 0; j < (itemarr.Count);j++)
+                    {
+                        a[j] = itemarr[j.ToString()];
+                    }
+                    s.ItemLines = a;
+
+                    // A single card payment covers the whole order, so the sale balances by
+                    // construction.
+                    PaymentLine d = new PaymentLine();
+                    d.Type = PaymentLineType.Card;
+                    d.CardNumber = 601;
+                    d.Qty = 1;
+                    d.LineAmount = payment;
+
+                    s.PaymentLines = new PaymentLine[1] { d };
+                    Status status = channel.SaveSale(s, key);
+                     ret = status.Message;
+                    
+                    return ret;
+                }
+                else if (lasttrans != 0 && getfirsttrans == false)
+                {
+                    var testURL = "http://betaapi.saleshost.example/SaleService.svc";
+                    var testbinding = new BasicHttpBinding();
+                    ServiceHost servicet = new ServiceHost(typeof(SaleInterface),
+                                 new Uri(testURL));
+                    var et = new EndpointAddress(testURL);
+                    var channel = new SaleServiceClient(testbinding, et);
+
+                    String debug_message = "";
+
+                    testbinding.MaxReceivedMessageSize = 50000000;
+                    testbinding.SendTimeout = new TimeSpan(0, 0, 5, 0);
+
+                    // Window runs from yesterday midnight to today midnight, with all transaction
+                    // types after lasttrans.
+                    Dictionary<System.DateTime, TransactionHeader> _date = channel.GetTransactionsSinceLastNumber(
+                       Convert.ToInt32(client), DateTime.Now.Date.AddDays(-1), DateTime.Now.Date, OrderableRowType.AllTransactions, lasttrans,
+                     key);
+
+                    XmlWriterSettings xmlSettings = new XmlWriterSettings();
+                    xmlSettings.Indent = true;
+                    xmlSettings.NewLineOnAttributes = true;
+
+                    // No file is written when nothing new came back; an existing output file is
+                    // then left as it was.
+                    if (_date.Count > 0)
+                    {
+                        // The output path is opened for writing and replaced if it exists.
+                        using (XmlWriter xmlwr = XmlWriter.Create(output, xmlSettings))
+                        {
+                            xmlwr.WriteStartDocument();
+                            xmlwr.WriteStartElement("Sales");
+
+
+                            foreach (KeyValuePair<DateTime, TransactionHeader> entry in _date)
+                            {
+                                foreach (var row in entry.Value.Transactions)
+                                {
+                                    xmlwr.WriteStartElement("Sale");
+                                    xmlwr.WriteElementString("EAN", row.Ean.ToString());
+                                    xmlwr.WriteElementString("Transaction", row.TransactionNo.ToString());
+                                     xmlwr.WriteElementString("Type", row.RowType.ToString());
+                                    xmlwr.WriteElementString("Quantity", row.Quantity.ToString());
+                                    // Date comes from the dictionary key and is formatted in the
+                                    // server's short date culture.
+                                    xmlwr.WriteElementString("Date", entry.Key.ToShortDateString());
+                                    xmlwr.WriteElementString("Time", row.Time.ToString());
+                                    xmlwr.WriteElementString("Employee", row.ClerkOrUser.ToString());
+                                    xmlwr.WriteEndElement();
+                                }
+
+                            }
+                            xmlwr.WriteEndElement();
+                            xmlwr.WriteEndDocument();
+                        }
+
+                    }
+                    // The export mode always returns an empty string on success.
+                    return debug_message;
+                }
+                else if (getfirsttrans == true)
+                {
+
+                    var testURL = "http://betaapi.saleshost.example/SaleService.svc";
+                    var testbinding = new BasicHttpBinding();
+                    ServiceHost servicet = new ServiceHost(typeof(SaleInterface),
+                                 new Uri(testURL));
+                    var et = new EndpointAddress(testURL);
+                    var channel = new SaleServiceClient(testbinding, et);
+
+                    testbinding.MaxReceivedMessageSize = 50000000;
+                    testbinding.SendTimeout = new TimeSpan(0, 0, 5, 0);
+
+                    // Covers only today's sales, from midnight up to tomorrow's midnight.
+                    Dictionary<System.DateTime, TransactionHeader> _date = channel.GetTransactions(
+                       Convert.ToInt32(client), DateTime.Now.Date, DateTime.Now.Date.AddDays(1), OrderableRowType.Sale,
+                     key);
+                    ArrayList Receipts = new ArrayList();
+                    foreach (KeyValuePair<DateTime, TransactionHeader> entry in _date)
+                    {
+                        foreach (var row in entry.Value.Transactions.Where(p => p.RowType == TransactionRowType.SaleOnBarcodes))
+                        {
+                            Receipts.Add(row.TransactionNo.ToString());
+                        }
+
+                    }
+
+                    // The sort is on strings, so "100" comes before "99"; with no barcode sales,
+                    // indexing throws and the empty result from the catch is returned.
+                    Receipts.Sort();
+
+                    return Receipts[0].ToString();
+
+                }
+            }
+            catch (Exception e)
+            {
+                if (debug == true)
+                {
+                    using (EventLog eventLog = new EventLog("Application"))
+                    {
+                        eventLog.Source = "PellaTor Autosupply";
+                        eventLog.WriteEntry("Exception:" + Environment.NewLine + e.ToString() + Environment.NewLine + "XML: " + xml + Environment.NewLine + "Client ID: " +
+                            client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans + Environment.NewLine + "Get first transaction: " + getfirsttrans + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
+                    }
+                }
+                return ret;
+            }
+            // Reached only when lasttrans is non-zero and getfirsttrans is true would have matched
+            // earlier, so in practice only if none of the branches returned.
+            return "Forkerte parametre. Parametre modtaget: " + client + " - " + key + " - " + noteid + " - " + lasttrans + " - " + getfirsttrans + " - " + output + " - " + debug;
+        }
+    }
+}
