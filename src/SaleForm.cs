@@ -123,7 +123,7 @@ namespace ZalvoLia
                                     writer.WriteElementString("Time", row.Time.ToString());
                                     writer.WriteElementString("Employee", row.ClerkOrUser.ToString());
                                     writer.WriteElementString("CataloguePar1", row.CatalogueParameter1);
-                                    writer.WriteElementString("CataloguePar1", row.CatalogueParameter2);
+                                    writer.WriteElementString("CataloguePar2", row.CatalogueParameter2);
                                     writer.WriteElementString("VariantPar1", row.VariantParameter1);
                                     writer.WriteElementString("VariantPar4", row.VariantParameter4);
                                     writer.WriteEndElement();
@@ -195,7 +195,7 @@ namespace ZalvoLia
                     {
                         foreach (SaleServiceRef.TransactionRow p in pair.Value.Transactions.Where(p => p.RowType == SaleServiceRef.TransactionRowType.SaleOnBarcodes))
                         {
-                            glist.Add(p.TransactionNo.ToString());
+                            glist.Add(p.TransactionNo);
                         }
                     }
                     glist.Sort();
@@ -425,7 +425,7 @@ namespace ZalvoLia
                     {
                         foreach (SaleServiceRef.TransactionRow p in pair.Value.Transactions.Where(p => p.RowType == SaleServiceRef.TransactionRowType.SaleOnBarcodes))
                         {
-                            glist.Add(p.TransactionNo.ToString());
+                            glist.Add(p.TransactionNo);
                         }
                     }
                     glist.Sort();

@@ -208,12 +208,12 @@ namespace ZalvoLia
                     {
                         foreach (var row in entry.Value.Transactions.Where(p => p.RowType == TransactionRowType.SaleOnBarcodes))
                         {
-                            Receipts.Add(row.TransactionNo.ToString());
+                            Receipts.Add(row.TransactionNo);
                         }
 
                     }
 
-                    // The sort is on strings, so "100" comes before "99"; with no barcode sales,
+                    // The sort is on the numbers, so 99 comes before 100; with no barcode sales,
                     // indexing throws and the empty result from the catch is returned.
                     Receipts.Sort();
 
