@@ -199,7 +199,7 @@ namespace ZalvoLia
                         }
                     }
                     glist.Sort();
-                    res = glist[0].ToString();
+                    res = glist.Count > 0 ? glist[0].ToString() : "";
                     return res;
                 }
             }
@@ -213,7 +213,7 @@ namespace ZalvoLia
                         k.WriteEntry("Exception:" + Environment.NewLine + ae.ToString() + Environment.NewLine + "XML: " + ean + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine + "Get first transaction: " + getfirsttrans.ToString() + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
-                res = errstr;
+                res = errstr == "" ? ae.Message : errstr;
                 return res;
             }
             return "";
@@ -276,6 +276,7 @@ namespace ZalvoLia
                         k.WriteEntry("Exception:" + Environment.NewLine + ex.ToString() + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine  + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
+                p = ex.Message;
                 return p;
             }
         }
@@ -307,17 +308,25 @@ namespace ZalvoLia
                     var xmlDocument = new System.Xml.XmlDocument();
                     xmlDocument.XmlResolver = null;
                     byte[] buffer = new byte[45000];
+                    char[] chars = new char[45000];
+                    Decoder utf8 = Encoding.UTF8.GetDecoder();
                     ptr = Marshal.AllocHGlobal(4);
-                    IStream stream = xmlobj as IStream;
-                    int bytesRead = 0;
-                    do
+                    try
                     {
-                        stream.Read(buffer, 45000, ptr);
-                        bytesRead = Marshal.ReadInt32(ptr);
-                        XML += Encoding.UTF8.GetString(buffer, 0, bytesRead);
-                    } while (bytesRead > 0);
-                    xmlDocument.LoadXml(XML);
-                    Marshal.FreeHGlobal(ptr);
+                        IStream stream = xmlobj as IStream;
+                        int bytesRead = 0;
+                        do
+                        {
+                            stream.Read(buffer, 45000, ptr);
+                            bytesRead = Marshal.ReadInt32(ptr);
+                            XML += new string(chars, 0, utf8.GetChars(buffer, 0, bytesRead, chars, 0));
+                        } while (bytesRead > 0);
+                        xmlDocument.LoadXml(XML);
+                    }
+                    finally
+                    {
+                        Marshal.FreeHGlobal(ptr);
+                    }
 
                     string ixpath = "Sale/Order";
                     var ordernodes = xmlDocument.SelectNodes(ixpath);
@@ -429,7 +438,7 @@ namespace ZalvoLia
                         }
                     }
                     glist.Sort();
-                    res = glist[0].ToString();
+                    res = glist.Count > 0 ? glist[0].ToString() : "";
                     return res;
                 }
             }
@@ -443,7 +452,7 @@ namespace ZalvoLia
                         k.WriteEntry("Exception:" + Environment.NewLine + ae.ToString() + Environment.NewLine + "XML: " + XML + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine + "Get first transaction: " + getfirsttrans.ToString() + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
-                res = errstr;
+                res = errstr == "" ? ae.Message : errstr;
                 return res;
             }
             res = "Forkerte parametre. Parametre modtaget: " + client + " - " + key + " - " + noteid + " - " + lasttrans.ToString() + " - " + getfirsttrans.ToString() + " - " + output + " - " + debug.ToString();

@@ -23,8 +23,8 @@ namespace ZalvoLia
     public class saleMulti2015
     {
         /// <summary>
-        /// On any exception the return value is an empty string, or the sale status message if it
-        /// was already set; details go to the event log only when debug is true.
+        /// On any exception the return value is the exception's message, or the sale status message
+        /// if it was already set; details go to the event log only when debug is true.
         /// </summary>
         public System.String sm2015(string xml, string client, string key, string noteid, int lasttrans = 0, bool getfirsttrans = false, string output = "", bool debug=false)
         {
@@ -213,11 +213,11 @@ namespace ZalvoLia
 
                     }
 
-                    // The sort is on the numbers, so 99 comes before 100; with no barcode sales,
-                    // indexing throws and the empty result from the catch is returned.
+                    // The sort is on the numbers, so 99 comes before 100; with no barcode sales the
+                    // result is empty.
                     Receipts.Sort();
 
-                    return Receipts[0].ToString();
+                    return Receipts.Count > 0 ? Receipts[0].ToString() : "";
 
                 }
             }
@@ -232,7 +232,7 @@ namespace ZalvoLia
                             client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans + Environment.NewLine + "Get first transaction: " + getfirsttrans + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
-                return ret;
+                return ret == "" ? e.Message : ret;
             }
             // Reached only when lasttrans is non-zero and getfirsttrans is true would have matched
             // earlier, so in practice only if none of the branches returned.

@@ -219,8 +219,9 @@ namespace ZalvoLia.Tests
         {
             string logged = NextNote(), unlogged = NextNote();
 
-            Assert.Equal("", Call(entry, "", "1001", "wrong-key", logged, 1, false, "", true));
-            Assert.Equal("", Call(entry, "", "1001", "wrong-key", unlogged, 1, false, "", false));
+            // A failure must not read as the empty result of a successful export.
+            Assert.NotEqual("", Call(entry, "", "1001", "wrong-key", logged, 1, false, "", true));
+            Assert.NotEqual("", Call(entry, "", "1001", "wrong-key", unlogged, 1, false, "", false));
 
             string[] entries = Directory.GetFiles(standIn.EventLogFolder, "*", SearchOption.AllDirectories).Select(File.ReadAllText).ToArray();
             Assert.Contains(entries, e => e.Contains("Note ID: " + logged) && e.Contains("Client ID: 1001") && e.Contains("Exception:"));
@@ -239,14 +240,15 @@ namespace ZalvoLia.Tests
         }
 
         [Fact]
-        public void MalformedInputReturnsAnEmptyResultAndBooksNothing()
+        public void MalformedInputIsReportedAndBooksNothing()
         {
             Dictionary<string, int> before = Counts("1001", TillKey);
             string withoutPrice = Order("<EAN>" + Jeans + "</EAN><Quantity>1</Quantity>");
 
-            Assert.Equal("", new SaleInterface().sale(Jeans + "#1", "1001", TillKey, NextNote()));
-            Assert.Equal("", Call("sm2015", withoutPrice, "1001", TillKey, NextNote()));
-            Assert.Equal("", Call("saleMulti", withoutPrice, "1001", TillKey, NextNote()));
+            // A failed booking must not read as the empty result of a saved sale.
+            Assert.NotEqual("", new SaleInterface().sale(Jeans + "#1", "1001", TillKey, NextNote()));
+            Assert.NotEqual("", Call("sm2015", withoutPrice, "1001", TillKey, NextNote()));
+            Assert.NotEqual("", Call("saleMulti", withoutPrice, "1001", TillKey, NextNote()));
 
             Assert.Equal(before, Counts("1001", TillKey));
         }
