@@ -184,8 +184,6 @@ namespace ZalvoLia.SaleServiceRef {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ZalvoLia.SaleServiceRef.SaleType TypeField;
         
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -300,35 +298,10 @@ namespace ZalvoLia.SaleServiceRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -391,8 +364,6 @@ namespace ZalvoLia.SaleServiceRef {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ZalvoLia.SaleServiceRef.ItemLineType TypeField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -612,35 +583,10 @@ namespace ZalvoLia.SaleServiceRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -679,8 +625,6 @@ namespace ZalvoLia.SaleServiceRef {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private ZalvoLia.SaleServiceRef.PaymentLineType TypeField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -796,35 +740,10 @@ namespace ZalvoLia.SaleServiceRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -851,8 +770,6 @@ namespace ZalvoLia.SaleServiceRef {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private bool SavedField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -916,35 +833,10 @@ namespace ZalvoLia.SaleServiceRef {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
-                	PropertyChangedField = this.PropertyChangedField;
-                	System.ComponentModel.PropertyChangedEventHandler PropertyChangedField2;
-                	do
-                	{
-                		PropertyChangedField2 = PropertyChangedField;
-                		System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(PropertyChangedField2, value);
-                		PropertyChangedField = global::System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedField, value2, PropertyChangedField2);
-                	}
-                	while ((object)PropertyChangedField != PropertyChangedField2);
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
