@@ -28,10 +28,10 @@ namespace ZalvoLia
             {
                 if (lasttrans == 0 && getfirsttrans == false)
                 {
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
@@ -91,10 +91,10 @@ namespace ZalvoLia
                 else if (lasttrans != 0 && getfirsttrans == false && ean == "Extended")
                 {
                    
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     string outstr = "";
                     binding.MaxReceivedMessageSize = 50000000;
@@ -138,10 +138,10 @@ namespace ZalvoLia
                 }
                 else if (lasttrans != 0 && getfirsttrans == false)
                 {
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     string outstr = "";
                     binding.MaxReceivedMessageSize = 50000000;
@@ -181,10 +181,10 @@ namespace ZalvoLia
                 }
                 else if (getfirsttrans)
                 {
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
@@ -207,10 +207,10 @@ namespace ZalvoLia
             {
                 if (debug)
                 {
-                    using (EventLog k = new EventLog("Application"))
+                    using (EventLog eventLog = new EventLog("Application"))
                     {
-                        k.Source = "PellaTor Autosupply";
-                        k.WriteEntry("Exception:" + Environment.NewLine + ae.ToString() + Environment.NewLine + "XML: " + ean + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine + "Get first transaction: " + getfirsttrans.ToString() + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
+                        eventLog.Source = "PellaTor Autosupply";
+                        eventLog.WriteEntry("Exception:" + Environment.NewLine + ae.ToString() + Environment.NewLine + "XML: " + ean + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine + "Get first transaction: " + getfirsttrans.ToString() + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
                 res = errstr == "" ? ae.Message : errstr;
@@ -225,10 +225,10 @@ namespace ZalvoLia
             string p = "";
             try
             {
-                string http = "http://api.stockhub.example/SaleService.svc";
+                string url = "http://api.stockhub.example/SaleService.svc";
                 BasicHttpBinding binding = new BasicHttpBinding();
-                ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                EndpointAddress address = new EndpointAddress(http);
+                ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                EndpointAddress address = new EndpointAddress(url);
                 SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                 string outstr = "";
                 binding.MaxReceivedMessageSize = 50000000;
@@ -270,10 +270,10 @@ namespace ZalvoLia
             {
                 if (debug)
                 {
-                    using (EventLog k = new EventLog("Application"))
+                    using (EventLog eventLog = new EventLog("Application"))
                     {
-                        k.Source = "PellaTor Autosupply";
-                        k.WriteEntry("Exception:" + Environment.NewLine + ex.ToString() + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine  + "Output: " + output, EventLogEntryType.Error);
+                        eventLog.Source = "PellaTor Autosupply";
+                        eventLog.WriteEntry("Exception:" + Environment.NewLine + ex.ToString() + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine  + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
                 p = ex.Message;
@@ -296,10 +296,10 @@ namespace ZalvoLia
             {
                 if (lasttrans == 0 && getfirsttrans == false)
                 {
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
@@ -376,10 +376,10 @@ namespace ZalvoLia
                 }
                 else if (lasttrans != 0 && getfirsttrans == false)
                 {
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     string outstr = "";
                     binding.MaxReceivedMessageSize = 50000000;
@@ -420,10 +420,10 @@ namespace ZalvoLia
                 }
                 else if (getfirsttrans)
                 {
-                    string http = "http://api.stockhub.example/SaleService.svc";
+                    string url = "http://api.stockhub.example/SaleService.svc";
                     BasicHttpBinding binding = new BasicHttpBinding();
-                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(http));
-                    EndpointAddress address = new EndpointAddress(http);
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
+                    EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
@@ -446,10 +446,10 @@ namespace ZalvoLia
             {
                 if (debug)
                 {
-                    using (EventLog k = new EventLog("Application"))
+                    using (EventLog eventLog = new EventLog("Application"))
                     {
-                        k.Source = "PellaTor Autosupply";
-                        k.WriteEntry("Exception:" + Environment.NewLine + ae.ToString() + Environment.NewLine + "XML: " + XML + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine + "Get first transaction: " + getfirsttrans.ToString() + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
+                        eventLog.Source = "PellaTor Autosupply";
+                        eventLog.WriteEntry("Exception:" + Environment.NewLine + ae.ToString() + Environment.NewLine + "XML: " + XML + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine + "Get first transaction: " + getfirsttrans.ToString() + Environment.NewLine + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
                 res = errstr == "" ? ae.Message : errstr;

@@ -37,17 +37,17 @@ namespace ZalvoLia
                 if (lasttrans == 0 && getfirsttrans == false)
                 {
 
-                    var tetURL = "http://betaapi.saleshost.example/SaleService.svc";
-                    var tetBinding = new BasicHttpBinding();
-                    ServiceHost tetservice = new ServiceHost(typeof(SaleInterface),
-                                 new Uri(tetURL));
-                    var et = new EndpointAddress(tetURL);
-                    var channel = new SaleServiceClient(tetBinding, et);
+                    var url = "http://betaapi.saleshost.example/SaleService.svc";
+                    var binding = new BasicHttpBinding();
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface),
+                                 new Uri(url));
+                    var address = new EndpointAddress(url);
+                    var channel = new SaleServiceClient(binding, address);
 
                     // Binding limits are set after the client is built from the binding; the
                     // channel factory is created lazily on first call, so they still take effect.
-                    tetBinding.MaxReceivedMessageSize = 50000000;
-                    tetBinding.SendTimeout = new TimeSpan(0, 0, 5, 0);
+                    binding.MaxReceivedMessageSize = 50000000;
+                    binding.SendTimeout = new TimeSpan(0, 0, 5, 0);
 
                     System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
                     // A null resolver stops the parser from fetching external DTDs or entities
@@ -59,21 +59,21 @@ namespace ZalvoLia
 
                     System.Xml.XmlNodeList nl = doc.SelectNodes(selectStr);
                     int i = 0;
-                    Dictionary<string, ItemLine> itemarr = new Dictionary<string, ItemLine>();
+                    Dictionary<string, ItemLine> itemlines = new Dictionary<string, ItemLine>();
 
-                    Sale s;
+                    Sale sale;
 
                     // The sale shell comes from the remote service, so a failure there aborts
                     // before any order line is read.
-                    s = channel.StartSale();
+                    sale = channel.StartSale();
 
-                    s.ClientNumber = Convert.ToInt32(client);
-                    s.Date = DateTime.Now;
+                    sale.ClientNumber = Convert.ToInt32(client);
+                    sale.Date = DateTime.Now;
                     // Employee and terminal are fixed at 99 for every booked order.
-                    s.Employee = 99;
-                    s.NoteID = Convert.ToInt32(noteid);
-                    s.Terminal = 99;
-                    s.Type = SaleType.Sale;
+                    sale.Employee = 99;
+                    sale.NoteID = Convert.ToInt32(noteid);
+                    sale.Terminal = 99;
+                    sale.Type = SaleType.Sale;
 
 
                     decimal payment = 0;
@@ -84,7 +84,7 @@ namespace ZalvoLia
                     {
                         // Keys are "0", "1", ... in document order so the copy below can rebuild
                         // the array in that same order.
-                        itemarr[i.ToString()] = new ItemLine();
+                        itemlines[i.ToString()] = new ItemLine();
 
                         String ean = xn.SelectSingleNode("EAN").InnerText;
                         String quantity = xn.SelectSingleNode("Quantity").InnerText;
@@ -93,55 +93,55 @@ namespace ZalvoLia
                         // 1 x 10 gives 109.00, matching the sum of the line amounts.
                         payment = payment + Convert.ToDecimal(price) * Convert .ToDecimal(quantity);
 
-                        itemarr[i.ToString()].Type = ItemLineType.Sale;
-                        itemarr[i.ToString()].ItemGroup = 1;
-                        itemarr[i.ToString()].Supplier = 1;
-                        itemarr[i.ToString()].Qty = Convert.ToDecimal(quantity);
-                        itemarr[i.ToString()].LineAmount = Convert.ToDecimal(price) * Convert.ToDecimal(quantity);
+                        itemlines[i.ToString()].Type = ItemLineType.Sale;
+                        itemlines[i.ToString()].ItemGroup = 1;
+                        itemlines[i.ToString()].Supplier = 1;
+                        itemlines[i.ToString()].Qty = Convert.ToDecimal(quantity);
+                        itemlines[i.ToString()].LineAmount = Convert.ToDecimal(price) * Convert.ToDecimal(quantity);
                         // The EAN must parse as a 64-bit integer; leading zeros are lost.
-                        itemarr[i.ToString()].BarcodeUsed = Convert.ToInt64(ean);
-                        itemarr[i.ToString()].CustomerNumber = "0";
+                        itemlines[i.ToString()].BarcodeUsed = Convert.ToInt64(ean);
+                        itemlines[i.ToString()].CustomerNumber = "0";
                         i++;
                     }
 
-                    ItemLine[] a = new ItemLine[itemarr.Count];
-                    for (int j = 0; j < (itemarr.Count);j++)
+                    ItemLine[] itemarr = new ItemLine[itemlines.Count];
+                    for (int j = 0; j < (itemlines.Count);j++)
                     {
-                        a[j] = itemarr[j.ToString()];
+                        itemarr[j] = itemlines[j.ToString()];
                     }
-                    s.ItemLines = a;
+                    sale.ItemLines = itemarr;
 
                     // A single card payment covers the whole order, so the sale balances by
                     // construction.
-                    PaymentLine d = new PaymentLine();
-                    d.Type = PaymentLineType.Card;
-                    d.CardNumber = 601;
-                    d.Qty = 1;
-                    d.LineAmount = payment;
+                    PaymentLine pline = new PaymentLine();
+                    pline.Type = PaymentLineType.Card;
+                    pline.CardNumber = 601;
+                    pline.Qty = 1;
+                    pline.LineAmount = payment;
 
-                    s.PaymentLines = new PaymentLine[1] { d };
-                    Status status = channel.SaveSale(s, key);
+                    sale.PaymentLines = new PaymentLine[1] { pline };
+                    Status status = channel.SaveSale(sale, key);
                      ret = status.Message;
                     
                     return ret;
                 }
                 else if (lasttrans != 0 && getfirsttrans == false)
                 {
-                    var testURL = "http://betaapi.saleshost.example/SaleService.svc";
-                    var testbinding = new BasicHttpBinding();
-                    ServiceHost servicet = new ServiceHost(typeof(SaleInterface),
-                                 new Uri(testURL));
-                    var et = new EndpointAddress(testURL);
-                    var channel = new SaleServiceClient(testbinding, et);
+                    var url = "http://betaapi.saleshost.example/SaleService.svc";
+                    var binding = new BasicHttpBinding();
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface),
+                                 new Uri(url));
+                    var address = new EndpointAddress(url);
+                    var channel = new SaleServiceClient(binding, address);
 
                     String debug_message = "";
 
-                    testbinding.MaxReceivedMessageSize = 50000000;
-                    testbinding.SendTimeout = new TimeSpan(0, 0, 5, 0);
+                    binding.MaxReceivedMessageSize = 50000000;
+                    binding.SendTimeout = new TimeSpan(0, 0, 5, 0);
 
                     // Window runs from yesterday midnight to today midnight, with all transaction
                     // types after lasttrans.
-                    Dictionary<System.DateTime, TransactionHeader> _date = channel.GetTransactionsSinceLastNumber(
+                    Dictionary<System.DateTime, TransactionHeader> hlst = channel.GetTransactionsSinceLastNumber(
                        Convert.ToInt32(client), DateTime.Now.Date.AddDays(-1), DateTime.Now.Date, OrderableRowType.AllTransactions, lasttrans,
                      key);
 
@@ -151,7 +151,7 @@ namespace ZalvoLia
 
                     // No file is written when nothing new came back; an existing output file is
                     // then left as it was.
-                    if (_date.Count > 0)
+                    if (hlst.Count > 0)
                     {
                         // The output path is opened for writing and replaced if it exists.
                         using (XmlWriter xmlwr = XmlWriter.Create(output, xmlSettings))
@@ -160,7 +160,7 @@ namespace ZalvoLia
                             xmlwr.WriteStartElement("Sales");
 
 
-                            foreach (KeyValuePair<DateTime, TransactionHeader> entry in _date)
+                            foreach (KeyValuePair<DateTime, TransactionHeader> entry in hlst)
                             {
                                 foreach (var row in entry.Value.Transactions)
                                 {
@@ -189,22 +189,22 @@ namespace ZalvoLia
                 else if (getfirsttrans == true)
                 {
 
-                    var testURL = "http://betaapi.saleshost.example/SaleService.svc";
-                    var testbinding = new BasicHttpBinding();
-                    ServiceHost servicet = new ServiceHost(typeof(SaleInterface),
-                                 new Uri(testURL));
-                    var et = new EndpointAddress(testURL);
-                    var channel = new SaleServiceClient(testbinding, et);
+                    var url = "http://betaapi.saleshost.example/SaleService.svc";
+                    var binding = new BasicHttpBinding();
+                    ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface),
+                                 new Uri(url));
+                    var address = new EndpointAddress(url);
+                    var channel = new SaleServiceClient(binding, address);
 
-                    testbinding.MaxReceivedMessageSize = 50000000;
-                    testbinding.SendTimeout = new TimeSpan(0, 0, 5, 0);
+                    binding.MaxReceivedMessageSize = 50000000;
+                    binding.SendTimeout = new TimeSpan(0, 0, 5, 0);
 
                     // Covers only today's sales, from midnight up to tomorrow's midnight.
-                    Dictionary<System.DateTime, TransactionHeader> _date = channel.GetTransactions(
+                    Dictionary<System.DateTime, TransactionHeader> hdrlst = channel.GetTransactions(
                        Convert.ToInt32(client), DateTime.Now.Date, DateTime.Now.Date.AddDays(1), OrderableRowType.Sale,
                      key);
                     ArrayList Receipts = new ArrayList();
-                    foreach (KeyValuePair<DateTime, TransactionHeader> entry in _date)
+                    foreach (KeyValuePair<DateTime, TransactionHeader> entry in hdrlst)
                     {
                         foreach (var row in entry.Value.Transactions.Where(p => p.RowType == TransactionRowType.SaleOnBarcodes))
                         {

@@ -21,10 +21,10 @@ namespace ZalvoLia {
         {          
             try
             {
-                string region = "http://api.stockadmin.example/StockService.svc";
+                string url = "http://api.stockadmin.example/StockService.svc";
                 BasicHttpBinding bhb = new BasicHttpBinding();
-                ServiceHost myService = new ServiceHost(typeof(StockInterface), new Uri(region));
-                EndpointAddress epa = new EndpointAddress(region);
+                ServiceHost myService = new ServiceHost(typeof(StockInterface), new Uri(url));
+                EndpointAddress epa = new EndpointAddress(url);
                 bhb.MaxReceivedMessageSize = 5000000;
                 
                 int clientId = System.Convert.ToInt32(client);
