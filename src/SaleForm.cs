@@ -96,7 +96,6 @@ namespace ZalvoLia
                     ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
                     EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
-                    string outstr = "";
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
                     Dictionary<DateTime, SaleServiceRef.TransactionHeader> hlst = new Dictionary<DateTime, SaleServiceRef.TransactionHeader>();
@@ -133,7 +132,7 @@ namespace ZalvoLia
                             writer.WriteEndDocument();
                         }
                     }
-                    res = outstr;
+                    res = "";
                     return res;
                 }
                 else if (lasttrans != 0 && getfirsttrans == false)
@@ -143,7 +142,6 @@ namespace ZalvoLia
                     ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
                     EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
-                    string outstr = "";
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
                     Dictionary<DateTime, SaleServiceRef.TransactionHeader> hlst = new Dictionary<DateTime, SaleServiceRef.TransactionHeader>();
@@ -176,7 +174,7 @@ namespace ZalvoLia
                             writer.WriteEndDocument();
                         }
                     }
-                    res = outstr;
+                    res = "";
                     return res;
                 }
                 else if (getfirsttrans)
@@ -222,7 +220,6 @@ namespace ZalvoLia
         public string saleArchive(string client, string key, string noteid, int lasttrans,
             DateTime dateFrom, string output = "", bool debug = false)
         {
-            string p = "";
             try
             {
                 string url = "http://api.stockhub.example/SaleService.svc";
@@ -230,7 +227,6 @@ namespace ZalvoLia
                 ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
                 EndpointAddress address = new EndpointAddress(url);
                 SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
-                string outstr = "";
                 binding.MaxReceivedMessageSize = 50000000;
                 binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
                 Dictionary<DateTime, SaleServiceRef.TransactionHeader> hlst = new Dictionary<DateTime, SaleServiceRef.TransactionHeader>();
@@ -264,7 +260,7 @@ namespace ZalvoLia
                         writer.WriteEndDocument();
                     }
                 }
-                return outstr;
+                return "";
             }
             catch (Exception ex)
             {
@@ -276,8 +272,7 @@ namespace ZalvoLia
                         eventLog.WriteEntry("Exception:" + Environment.NewLine + ex.ToString() + Environment.NewLine + "Client ID: " + client + Environment.NewLine + "Note ID: " + noteid + Environment.NewLine + "Last transaction: " + lasttrans.ToString() + Environment.NewLine  + "Output: " + output, EventLogEntryType.Error);
                     }
                 }
-                p = ex.Message;
-                return p;
+                return ex.Message;
             }
         }
     }
@@ -308,7 +303,7 @@ namespace ZalvoLia
                     var xmlDocument = new System.Xml.XmlDocument();
                     xmlDocument.XmlResolver = null;
                     byte[] buffer = new byte[45000];
-                    char[] chars = new char[45000];
+                    char[] chars = new char[buffer.Length];
                     Decoder utf8 = Encoding.UTF8.GetDecoder();
                     ptr = Marshal.AllocHGlobal(4);
                     try
@@ -317,7 +312,7 @@ namespace ZalvoLia
                         int bytesRead = 0;
                         do
                         {
-                            stream.Read(buffer, 45000, ptr);
+                            stream.Read(buffer, buffer.Length, ptr);
                             bytesRead = Marshal.ReadInt32(ptr);
                             XML += new string(chars, 0, utf8.GetChars(buffer, 0, bytesRead, chars, 0));
                         } while (bytesRead > 0);
@@ -381,7 +376,6 @@ namespace ZalvoLia
                     ServiceHost serviceHost = new ServiceHost(typeof(SaleInterface), new Uri(url));
                     EndpointAddress address = new EndpointAddress(url);
                     SaleServiceRef.SaleServiceClient client1 = new SaleServiceRef.SaleServiceClient(binding, address);
-                    string outstr = "";
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0, 0);
                     Dictionary<DateTime, SaleServiceRef.TransactionHeader> hlst = new Dictionary<DateTime, SaleServiceRef.TransactionHeader>();
@@ -415,7 +409,7 @@ namespace ZalvoLia
                             writer.WriteEndDocument();
                         }
                     }
-                    res = outstr;
+                    res = "";
                     return res;
                 }
                 else if (getfirsttrans)

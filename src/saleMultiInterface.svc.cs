@@ -134,8 +134,6 @@ namespace ZalvoLia
                     var address = new EndpointAddress(url);
                     var channel = new SaleServiceClient(binding, address);
 
-                    String debug_message = "";
-
                     binding.MaxReceivedMessageSize = 50000000;
                     binding.SendTimeout = new TimeSpan(0, 0, 5, 0);
 
@@ -184,7 +182,7 @@ namespace ZalvoLia
 
                     }
                     // The export mode always returns an empty string on success.
-                    return debug_message;
+                    return "";
                 }
                 else if (getfirsttrans == true)
                 {
@@ -234,8 +232,8 @@ namespace ZalvoLia
                 }
                 return ret == "" ? e.Message : ret;
             }
-            // Reached only when lasttrans is non-zero and getfirsttrans is true would have matched
-            // earlier, so in practice only if none of the branches returned.
+            // Not reached in practice: the three branches above cover every combination of
+            // lasttrans and getfirsttrans, and each returns.
             return "Forkerte parametre. Parametre modtaget: " + client + " - " + key + " - " + noteid + " - " + lasttrans + " - " + getfirsttrans + " - " + output + " - " + debug;
         }
     }
